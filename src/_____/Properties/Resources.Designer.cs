@@ -1,0 +1,32 @@
+namespace 功率计算器.Properties {
+    
+    
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    internal class Resources {
+        
+        private static global::System.Resources.ResourceManager resourceMan;
+        
+        internal static global::System.Resources.ResourceManager ResourceManager {
+            get {
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    resourceMan = new global::System.Resources.ResourceManager("功率计算器.Properties.Resources", typeof(Resources).Assembly);
+                }
+                return resourceMan;
+            }
+        }
+        
+        internal static System.Drawing.Bitmap Power2 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("Power2")));
+            }
+        }
+        
+        internal static System.Drawing.Bitmap 复件_Power2 {
+            get {
+                return ((System.Drawing.Bitmap)(ResourceManager.GetObject("复件_Power2")));
+            }
+        }
+    }
+}
