@@ -123,7 +123,7 @@ namespace PSUCalc
 
                     // The first box of a row lists the children of the top-level id, with a "请选择"
                     // row of diyID -1 inserted on top as the initial entry.
-                    if (k == sum1 || k + 1 == item)////关联二级目录
+                    if (k == sum1)////关联二级目录
                     {
                         DataSet ds1 = getds(fId);
 
