@@ -542,7 +542,7 @@ namespace PSUCalc
                 x += 90;
 
                 PictureBox spb=new PictureBox ();   
-              
+                spb.WaitOnLoad = true;
                 spb.ImageLocation = "http://www.talvera.com/Files/product/smallPic/" + ds.Tables[0].Rows[i]["ProdSmallPhoto"].ToString();//小图
                 spb.Load(); 
                 spb.SizeMode = PictureBoxSizeMode.Zoom;
@@ -641,7 +641,7 @@ namespace PSUCalc
                 x += 90;
 
                 PictureBox spb = new PictureBox();
-
+                spb.WaitOnLoad = true;
                 spb.ImageLocation = "http://www.talvera.com/Files/product/smallPic/" + ds.Tables[0].Rows[i]["ProdSmallPhoto"].ToString();//小图
                 spb.Load();
                 spb.SizeMode = PictureBoxSizeMode.Zoom;
