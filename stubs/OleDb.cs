@@ -1,6 +1,6 @@
 // Stand-in for System.Data.OleDb with the Jet provider, which Mono does not implement and which
 // has no engine off Windows. It holds only the members Form1 calls and hands the SQL on to SQLite:
-// opening a connection loads the SQL script named by "Data Source" into an in-memory database.
+// its first Open loads the SQL script named by "Data Source" into an in-memory database.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -12,6 +12,7 @@ namespace System.Data.OleDb
     public class OleDbConnection
     {
         string dataSource;
+        bool open;
         internal SqliteConnection sqlite;
 
         public OleDbConnection(string connectionString)
@@ -28,25 +29,26 @@ namespace System.Data.OleDb
 
         public void Open()
         {
-            if (sqlite != null)
+            if (open)
             {
                 throw new InvalidOperationException("The connection is already open.");
             }
-            sqlite = new SqliteConnection("Data Source=:memory:");
-            sqlite.Open();
-            using (SqliteCommand load = new SqliteCommand(File.ReadAllText(dataSource), sqlite))
+            if (sqlite == null)
             {
-                load.ExecuteNonQuery();
+                sqlite = new SqliteConnection("Data Source=:memory:");
+                sqlite.Open();
+                using (SqliteCommand load = new SqliteCommand(File.ReadAllText(dataSource), sqlite))
+                {
+                    load.ExecuteNonQuery();
+                }
             }
+            open = true;
         }
 
+        // The in-memory database stays behind a closed connection, so the script is loaded once.
         public void Close()
         {
-            if (sqlite != null)
-            {
-                sqlite.Dispose();
-                sqlite = null;
-            }
+            open = false;
         }
     }
 
