@@ -14,6 +14,7 @@ const string Tempuri = "http://tempuri.org/";
 DataSet data = new DataSet();
 data.ReadXml(Path.Combine(AppContext.BaseDirectory, "data.xml"));
 DataTable products = data.Tables["product"];
+string[] productColumns = { "ProdID", "ProdName", "ProdPower", "ProdSmallPhoto" };
 
 WebApplication app = WebApplication.CreateBuilder(args).Build();
 
@@ -30,12 +31,10 @@ app.MapPost("/prodserver/tjprodserver.asmx", async (HttpContext context) =>
     {
         case "prodtj":
             int.TryParse(value, out int total);
-            result = Pick(products, products.AsEnumerable().Where(p => Rating(p) >= total).OrderBy(Rating).Take(4),
-                "ProdID", "ProdName", "ProdPower", "ProdSmallPhoto");
+            result = Pick(products, products.AsEnumerable().Where(p => Rating(p) >= total).OrderBy(Rating).Take(4), productColumns);
             break;
         case "prodtj1":
-            result = Pick(products, products.AsEnumerable().Where(p => (string)p["featured"] == "1"),
-                "ProdID", "ProdName", "ProdPower", "ProdSmallPhoto");
+            result = Pick(products, products.AsEnumerable().Where(p => (string)p["featured"] == "1"), productColumns);
             break;
         case "getaddress":
             string ip = context.Connection.RemoteIpAddress.MapToIPv4().ToString();
