@@ -520,7 +520,7 @@ namespace PSUCalc
 
         private void linkLabel2_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            this.linkLabel1.LinkVisited = true;
+            this.linkLabel2.LinkVisited = true;
             System.Diagnostics.Process.Start("http://www.talvera.com/Support/pwcount.aspx");
         }
 
