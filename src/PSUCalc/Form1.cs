@@ -284,9 +284,9 @@ namespace PSUCalc
                     // "tbbb"+i extra boxes, so the total adds combo parts and checked extras
                     // together. Any new TextBox in panel1 whose name starts with "tbb" would join
                     // the sum, and a name shorter than three characters makes Substring throw.
-                    if (txt.Name.Substring(0, 3).ToString() == "tbb")
+                    if (txt.Name.Substring(0, 3) == "tbb")
                     {
-                        sum1 += int.Parse(txt.Text.ToString());
+                        sum1 += int.Parse(txt.Text);
                     }
 
 
@@ -315,12 +315,12 @@ namespace PSUCalc
         //计算第二个添加按钮
         private void cb_SelectionChangeCommitted(object sender, EventArgs e)//关联三级目录的功率连接
         {
-            int cbNumber = Convert.ToInt32(((ComboBox)sender).SelectedIndex.ToString());
+            int cbNumber = ((ComboBox)sender).SelectedIndex;
             ComboBox c = sender as ComboBox;
             string aa1 = c.Name;
             string aa2 = aa1.Remove(0, 2);
-            string t1 = "tb" + aa2.ToString();
-            string t2 = "tbb" + aa2.ToString();
+            string t1 = "tb" + aa2;
+            string t2 = "tbb" + aa2;
 
 
             TextBox tb1 = (TextBox)this.Controls.Find(t1, true)[0];
@@ -329,13 +329,13 @@ namespace PSUCalc
             TextBox tb2 = (TextBox)this.Controls.Find(t2, true)[0];
             int nn = 0;
             // tb stays empty until the row's part box has been used, which counts as 0 W here.
-            if (tb1.Text.ToString() == "")
+            if (tb1.Text == "")
             {
                 nn = 0;
             }
             else
             {
-                nn = int.Parse(tb1.Text.ToString());
+                nn = int.Parse(tb1.Text);
 
             }
             // SelectedIndex serves as the count because the items run from "0个" to "5个" in order.
@@ -350,9 +350,9 @@ namespace PSUCalc
                 if (ctr is TextBox)
                 {
                     TextBox txt = (TextBox)ctr;
-                    if (txt.Name.Substring(0, 3).ToString() == "tbb")
+                    if (txt.Name.Substring(0, 3) == "tbb")
                     {
-                        sum1 += int.Parse(txt.Text.ToString());
+                        sum1 += int.Parse(txt.Text);
                     }
                 }
 
@@ -424,13 +424,13 @@ namespace PSUCalc
             int cbpanduan;
             // With nothing picked in the quantity box the part counts once; picking index 0 ("0个")
             // makes it count zero.
-            if (int.Parse(t2cb.SelectedIndex.ToString()) == -1)
+            if (t2cb.SelectedIndex == -1)
             {
                 cbpanduan = 1;
             }
             else
             {
-                cbpanduan = int.Parse(t2cb.SelectedIndex.ToString());
+                cbpanduan = t2cb.SelectedIndex;
             }
 
 
@@ -446,9 +446,9 @@ namespace PSUCalc
                 if (ctr is TextBox)
                 {
                     TextBox txt = (TextBox)ctr;
-                    if (txt.Name.Substring(0, 3).ToString() == "tbb")
+                    if (txt.Name.Substring(0, 3) == "tbb")
                     {
-                        sum12 += int.Parse(txt.Text.ToString());
+                        sum12 += int.Parse(txt.Text);
                     }
                 }
 
@@ -476,7 +476,7 @@ namespace PSUCalc
 
 
             //定义comboxz
-            string t1 = aa1.Substring(0, 2).ToString() + cc1.ToString();
+            string t1 = aa1.Substring(0, 2) + cc1.ToString();
 
 
             ComboBox tb11 = (ComboBox)this.Controls.Find(t1, true)[0];
@@ -529,7 +529,7 @@ namespace PSUCalc
         {
             panel3.Controls.Clear();
              // The total is sent as bare number text, without the "W" suffix that label2 carries.
-             string labss = label2.Text.ToString().Replace("W", "");
+             string labss = label2.Text.Replace("W", "");
 
             功率计算器.com.talvera.www.WebService webs= new 功率计算器.com.talvera.www.WebService();
 
