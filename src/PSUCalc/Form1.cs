@@ -267,8 +267,7 @@ namespace PSUCalc
                     sum0 += sum;
                 }
             }
-            string t1 = "tbbb" + aa2;
-            TextBox tb1 = (TextBox)this.Controls.Find(t1, true)[0];
+            TextBox tb1 = (TextBox)this.Controls.Find("tbbb" + aa2, true)[0];
             tb1.Text = sum0.ToString();
 
 
@@ -319,14 +318,12 @@ namespace PSUCalc
             ComboBox c = sender as ComboBox;
             string aa1 = c.Name;
             string aa2 = aa1.Remove(0, 2);
-            string t1 = "tb" + aa2;
-            string t2 = "tbb" + aa2;
 
 
-            TextBox tb1 = (TextBox)this.Controls.Find(t1, true)[0];
+            TextBox tb1 = (TextBox)this.Controls.Find("tb" + aa2, true)[0];
 
 
-            TextBox tb2 = (TextBox)this.Controls.Find(t2, true)[0];
+            TextBox tb2 = (TextBox)this.Controls.Find("tbb" + aa2, true)[0];
             int nn = 0;
             // tb stays empty until the row's part box has been used, which counts as 0 W here.
             if (tb1.Text == "")
@@ -378,14 +375,11 @@ namespace PSUCalc
             int cc1 = int.Parse(aa2) + 1;
 
             //定义comboxz
-            string t1 = "tb" + cc1.ToString();
-            TextBox tb1 = (TextBox)this.Controls.Find(t1, true)[0];
+            TextBox tb1 = (TextBox)this.Controls.Find("tb" + cc1.ToString(), true)[0];
 
-            string t2 = "tbb" + cc1.ToString();
-            TextBox tb2 = (TextBox)this.Controls.Find(t2, true)[0];
+            TextBox tb2 = (TextBox)this.Controls.Find("tbb" + cc1.ToString(), true)[0];
 
-            string t3 = "cb" + cc1.ToString();
-            ComboBox t2cb = (ComboBox)this.Controls.Find(t3, true)[0];
+            ComboBox t2cb = (ComboBox)this.Controls.Find("cb" + cc1.ToString(), true)[0];
 
 
             string strSql1 = "select * from diy where diyID=?";//绑定三级目录下信息
@@ -476,10 +470,9 @@ namespace PSUCalc
 
 
             //定义comboxz
-            string t1 = aa1.Substring(0, 2) + cc1.ToString();
 
 
-            ComboBox tb11 = (ComboBox)this.Controls.Find(t1, true)[0];
+            ComboBox tb11 = (ComboBox)this.Controls.Find(aa1.Substring(0, 2) + cc1.ToString(), true)[0];
 
 
 
