@@ -34,16 +34,16 @@ namespace PSUCalc
         {
             string strSql = "select diyID,diyName,ParentID,sort,grade,photo from hk_diy where parentID=0  order by sort desc";//绑定顶级目录1
             aconn.Open();
-            OleDbDataAdapter aa = new OleDbDataAdapter();
-            aa.SelectCommand = new OleDbCommand(strSql, aconn);
+            OleDbDataAdapter da = new OleDbDataAdapter();
+            da.SelectCommand = new OleDbCommand(strSql, aconn);
             DataSet ds = new DataSet();
-            aa.Fill(ds);
+            da.Fill(ds);
             aconn.Close();
             int y = -33;
             int x = 20;
             int num = 0;
-            int item = 0;
-            int sum1 = 0;
+            int rowEnd = 0;
+            int rowStart = 0;
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)//生成一级目录Lable和CheckBox
             {  //一级目录的id
                 int fId = Convert.ToInt32(ds.Tables[0].Rows[i][0].ToString());
@@ -51,24 +51,24 @@ namespace PSUCalc
                 Label lab = new Label();
 
                 // grade is how many combo boxes this row gets. num counts boxes across all rows,
-                // item is the running total of grades and sum1 the total of earlier rows, so k ==
-                // sum1 marks a row's first box and k + 1 == item its last. With grades 3 then 2,
-                // row 0 gets cb0..cb2 and row 1 gets cb3 and cb4.
+                // rowEnd is the running total of grades and rowStart the total of earlier rows, so
+                // k == rowStart marks a row's first box and k + 1 == rowEnd its last. With grades 3
+                // then 2, row 0 gets cb0..cb2 and row 1 gets cb3 and cb4.
                 int grade = Convert.ToInt32(ds.Tables[0].Rows[i][4].ToString());//当前目录的等级；
-                int i1 = Convert.ToInt32(ds.Tables[0].Rows[i][4].ToString()) + num;//当前目录等级+下一目录开始数；
-                item += grade;
+                int boxEnd = Convert.ToInt32(ds.Tables[0].Rows[i][4].ToString()) + num;//当前目录等级+下一目录开始数；
+                rowEnd += grade;
                 if (i != 0)
                 {
-                    int Sum = Convert.ToInt32(ds.Tables[0].Rows[i - 1][4].ToString());
-                    sum1 += Sum;
+                    int prevGrade = Convert.ToInt32(ds.Tables[0].Rows[i - 1][4].ToString());
+                    rowStart += prevGrade;
                 }
                 else
                 {
-                    sum1 = 0;
+                    rowStart = 0;
                 }
 
                 int h = 20;
-                for (int k = num; k < i1; k++)//当级别大于一级时，波形PCB数
+                for (int k = num; k < boxEnd; k++)//当级别大于一级时，波形PCB数
                 {
                     h += 105;
                     ComboBox cb = new ComboBox();
@@ -77,7 +77,7 @@ namespace PSUCalc
                     cb.Size = new Size(95, 20);
                     // The last box of a row is the quantity picker; its hidden tb holds one unit's
                     // watts and tbb holds those watts times the count.
-                    if (k + 1 == item)//生成波形个数及功率txt
+                    if (k + 1 == rowEnd)//生成波形个数及功率txt
                     {
                         TextBox tb = new TextBox();
                         tb.Name = "tb" + k;
@@ -94,7 +94,7 @@ namespace PSUCalc
                         this.panel1.Controls.Add(tbb);
                         cb.Location = new Point(502, y);
                         cb.Size = new Size(40, 20);
-                        cb.SelectionChangeCommitted += new EventHandler(cb_SelectionChangeCommitted);
+                        cb.SelectionChangeCommitted += new EventHandler(countCb_SelectionChangeCommitted);
                         cb.Items.Insert(0, "0个");
                         cb.Items.Insert(1, "1个");
                         cb.Items.Insert(2, "2个");
@@ -107,23 +107,23 @@ namespace PSUCalc
                         // The second-to-last box picks the part and fills the quantity row's tb;
                         // earlier boxes only refill the next box. The handlers find their partner
                         // by name as index + 1, so a row's boxes must stay consecutive.
-                        if (k + 2 == item)//三级目录
+                        if (k + 2 == rowEnd)//三级目录
                         {
 
                                                        
-                            cb.SelectionChangeCommitted += new EventHandler(cb_SelectionChangeCommitted1);
+                            cb.SelectionChangeCommitted += new EventHandler(partCb_SelectionChangeCommitted);
                         }
 
                         else
                         {
-                            cb.SelectionChangeCommitted += new EventHandler(cb_SelectionChangeCommitted2);
+                            cb.SelectionChangeCommitted += new EventHandler(groupCb_SelectionChangeCommitted);
                         }
 
                     }
 
                     // The first box of a row lists the children of the top-level id, with a "请选择"
                     // row of diyID -1 inserted on top as the initial entry.
-                    if (k == sum1)////关联二级目录
+                    if (k == rowStart)////关联二级目录
                     {
                         DataSet ds1 = getds(fId);
 
@@ -208,11 +208,11 @@ namespace PSUCalc
             // The shared connection must be closed on entry; Open on an already open connection
             // throws.
             aconn.Open();
-            OleDbDataAdapter aa = new OleDbDataAdapter();
-            aa.SelectCommand = new OleDbCommand(sql, aconn);
-            aa.SelectCommand.Parameters.AddWithValue("?", parentId);
+            OleDbDataAdapter da = new OleDbDataAdapter();
+            da.SelectCommand = new OleDbCommand(sql, aconn);
+            da.SelectCommand.Parameters.AddWithValue("?", parentId);
             DataSet ds = new DataSet();
-            aa.Fill(ds);
+            da.Fill(ds);
             aconn.Close();
             return ds;
         }
@@ -222,57 +222,57 @@ namespace PSUCalc
         {
             string strSql = "select diyID,diyName,ParentID,sort,grade,photo from hk_diy where parentID=0  order by sort desc";//绑定顶级目录1
             aconn.Open();
-            OleDbDataAdapter aa = new OleDbDataAdapter();
-            aa.SelectCommand = new OleDbCommand(strSql, aconn);
+            OleDbDataAdapter da = new OleDbDataAdapter();
+            da.SelectCommand = new OleDbCommand(strSql, aconn);
             DataSet ds = new DataSet();
-            aa.Fill(ds);
+            da.Fill(ds);
             aconn.Close();
             CheckBox ckb = sender as CheckBox;
-            string aa1 = ckb.Name;
+            string name = ckb.Name;
             // Strips "ckb"; what remains is the row index i from Bind.
-            string aa2 = aa1.Remove(0, 3);
-            int bb1 = int.Parse(aa2);
+            string index = name.Remove(0, 3);
+            int row = int.Parse(index);
 
 
             // Repeats Bind's query and ordering so the number after "ckb" indexes the same row as
             // in Bind.
-            int parentId = Convert.ToInt32(ds.Tables[0].Rows[bb1][0].ToString());//id 
+            int parentId = Convert.ToInt32(ds.Tables[0].Rows[row][0].ToString());//id 
             string strSql1 = "select * from diy where diyID=?";//绑定三级目录下信息
             aconn.Open();
-            OleDbDataAdapter aa_1 = new OleDbDataAdapter();
-            aa_1.SelectCommand = new OleDbCommand(strSql1, aconn);
-            aa_1.SelectCommand.Parameters.AddWithValue("?", parentId);
+            OleDbDataAdapter da1 = new OleDbDataAdapter();
+            da1.SelectCommand = new OleDbCommand(strSql1, aconn);
+            da1.SelectCommand.Parameters.AddWithValue("?", parentId);
             DataSet ds1 = new DataSet();
-            aa_1.Fill(ds1);
+            da1.Fill(ds1);
             aconn.Close();
-            int sum0 = 0;
+            int watts = 0;
 
             for (int types = 0; types < ds1.Tables[0].Rows.Count; types++)//循环PCB文本框为功率
             {
                 if (double.Parse(ds1.Tables[0].Rows[types]["paramValue"].ToString()) > 0)
                 {
-                    double hang = 0;
+                    double volts = 0;
                     switch (ds1.Tables[0].Rows[types]["paramName"].ToString())
                     {
-                        case "+12V1": hang = 12; break;
-                        case "+12V2": hang = 12; break;
-                        case "+5V": hang = 5; break;
-                        case "+3.3V": hang = 3.3; break;
+                        case "+12V1": volts = 12; break;
+                        case "+12V2": volts = 12; break;
+                        case "+5V": volts = 5; break;
+                        case "+3.3V": volts = 3.3; break;
                         default: break;
                     }
                     // Each positive paramValue is multiplied by its rail voltage and rounded per
                     // row. For example, 2.5 on "+12V1" gives 30, and 3 on "+3.3V" gives 9.9,
                     // rounded to 10. Names outside the four rails count 0.
-                    int sum = Convert.ToInt32(double.Parse(ds1.Tables[0].Rows[types]["paramValue"].ToString()) * hang);
-                    sum0 += sum;
+                    int sum = Convert.ToInt32(double.Parse(ds1.Tables[0].Rows[types]["paramValue"].ToString()) * volts);
+                    watts += sum;
                 }
             }
-            TextBox tb1 = (TextBox)this.Controls.Find("tbbb" + aa2, true)[0];
-            tb1.Text = sum0.ToString();
+            TextBox tb1 = (TextBox)this.Controls.Find("tbbb" + index, true)[0];
+            tb1.Text = watts.ToString();
 
 
-            // tb1 was updated before this loop, so sum1 already includes this extra's sum0.
-            int sum1 = 0;
+            // tb1 was updated before this loop, so total already includes this extra's watts.
+            int total = 0;
 
             foreach (Control ctr in this.panel1.Controls)
             {
@@ -285,7 +285,7 @@ namespace PSUCalc
                     // the sum, and a name shorter than three characters makes Substring throw.
                     if (txt.Name.Substring(0, 3) == "tbb")
                     {
-                        sum1 += int.Parse(txt.Text);
+                        total += int.Parse(txt.Text);
                     }
 
 
@@ -297,50 +297,50 @@ namespace PSUCalc
 
             if (ckb.Checked == true)
             {
-                label2.Text = sum1 + "W";
+                label2.Text = total + "W";
 
             }
             else
             {
-                // Clearing tb1 only affects later totals; this total was summed with sum0 still in
+                // Clearing tb1 only affects later totals; this total was summed with watts still in
                 // it, hence the subtraction.
                 tb1.Text = "0";
-                label2.Text = (sum1 - sum0) + "W";
+                label2.Text = (total - watts) + "W";
 
 
             }
         }
 
         //计算第二个添加按钮
-        private void cb_SelectionChangeCommitted(object sender, EventArgs e)//关联三级目录的功率连接
+        private void countCb_SelectionChangeCommitted(object sender, EventArgs e)//关联三级目录的功率连接
         {
-            int cbNumber = ((ComboBox)sender).SelectedIndex;
+            int count = ((ComboBox)sender).SelectedIndex;
             ComboBox c = sender as ComboBox;
-            string aa1 = c.Name;
-            string aa2 = aa1.Remove(0, 2);
+            string name = c.Name;
+            string index = name.Remove(0, 2);
 
 
-            TextBox tb1 = (TextBox)this.Controls.Find("tb" + aa2, true)[0];
+            TextBox tb1 = (TextBox)this.Controls.Find("tb" + index, true)[0];
 
 
-            TextBox tb2 = (TextBox)this.Controls.Find("tbb" + aa2, true)[0];
-            int nn = 0;
+            TextBox tb2 = (TextBox)this.Controls.Find("tbb" + index, true)[0];
+            int unitWatts = 0;
             // tb stays empty until the row's part box has been used, which counts as 0 W here.
             if (tb1.Text == "")
             {
-                nn = 0;
+                unitWatts = 0;
             }
             else
             {
-                nn = int.Parse(tb1.Text);
+                unitWatts = int.Parse(tb1.Text);
 
             }
             // SelectedIndex serves as the count because the items run from "0个" to "5个" in order.
             // For example, index 3 with 45 in tb gives 135.
-            int sum = nn * cbNumber;
+            int sum = unitWatts * count;
             tb2.Text = sum.ToString();
 
-            int sum1 = 0;
+            int total = 0;
 
             foreach (Control ctr in this.panel1.Controls)
             {
@@ -349,91 +349,91 @@ namespace PSUCalc
                     TextBox txt = (TextBox)ctr;
                     if (txt.Name.Substring(0, 3) == "tbb")
                     {
-                        sum1 += int.Parse(txt.Text);
+                        total += int.Parse(txt.Text);
                     }
                 }
 
             }
 
-            label2.Text = sum1 + "W";
+            label2.Text = total + "W";
         }
 
 
 
         //计算第三个添加按钮
-        private void cb_SelectionChangeCommitted1(object sender/*：备用触发对象*/, EventArgs e)
+        private void partCb_SelectionChangeCommitted(object sender/*：备用触发对象*/, EventArgs e)
         {
 
-            int cbNumber = Convert.ToInt32(((ComboBox)sender).SelectedValue.ToString());
+            int diyId = Convert.ToInt32(((ComboBox)sender).SelectedValue.ToString());
 
 
             ComboBox c = sender as ComboBox;
-            string aa1 = c.Name;
+            string name = c.Name;
             // Strips "cb"; the next index is the quantity box of the same row, whose tb and tbb
             // this handler fills.
-            string aa2 = aa1.Remove(0, 2);//当前combox的第三位
-            int cc1 = int.Parse(aa2) + 1;
+            string index = name.Remove(0, 2);//当前combox的第三位
+            int next = int.Parse(index) + 1;
 
             //定义comboxz
-            TextBox tb1 = (TextBox)this.Controls.Find("tb" + cc1.ToString(), true)[0];
+            TextBox tb1 = (TextBox)this.Controls.Find("tb" + next.ToString(), true)[0];
 
-            TextBox tb2 = (TextBox)this.Controls.Find("tbb" + cc1.ToString(), true)[0];
+            TextBox tb2 = (TextBox)this.Controls.Find("tbb" + next.ToString(), true)[0];
 
-            ComboBox t2cb = (ComboBox)this.Controls.Find("cb" + cc1.ToString(), true)[0];
+            ComboBox countCb = (ComboBox)this.Controls.Find("cb" + next.ToString(), true)[0];
 
 
             string strSql1 = "select * from diy where diyID=?";//绑定三级目录下信息
             aconn.Open();
-            OleDbDataAdapter aa_1 = new OleDbDataAdapter();
-            aa_1.SelectCommand = new OleDbCommand(strSql1, aconn);
-            aa_1.SelectCommand.Parameters.AddWithValue("?", cbNumber);
+            OleDbDataAdapter da1 = new OleDbDataAdapter();
+            da1.SelectCommand = new OleDbCommand(strSql1, aconn);
+            da1.SelectCommand.Parameters.AddWithValue("?", diyId);
             DataSet ds1 = new DataSet();
-            aa_1.Fill(ds1);
+            da1.Fill(ds1);
             aconn.Close();
-            int sum0 = 0;
+            int watts = 0;
 
             for (int types = 0; types < ds1.Tables[0].Rows.Count; types++)//循环PCB文本框为功率
             {
                 if (double.Parse(ds1.Tables[0].Rows[types]["paramValue"].ToString()) > 0)
                 {
-                    double hang = 0;
+                    double volts = 0;
                     switch (ds1.Tables[0].Rows[types]["paramName"].ToString())
                     {
-                        case "+12V1": hang = 12; break;
-                        case "+12V2": hang = 12; break;
-                        case "+5V": hang = 5; break;
-                        case "+3.3V": hang = 3.3; break;
+                        case "+12V1": volts = 12; break;
+                        case "+12V2": volts = 12; break;
+                        case "+5V": volts = 5; break;
+                        case "+3.3V": volts = 3.3; break;
                         default: break;
                     }
-                    int sum = Convert.ToInt32(double.Parse(ds1.Tables[0].Rows[types]["paramValue"].ToString()) * hang);
-                    sum0 += sum;
+                    int sum = Convert.ToInt32(double.Parse(ds1.Tables[0].Rows[types]["paramValue"].ToString()) * volts);
+                    watts += sum;
                 }
 
             }
 
 
 
-            tb1.Text = sum0.ToString();
+            tb1.Text = watts.ToString();
 
-            int cbpanduan;
+            int count;
             // With nothing picked in the quantity box the part counts once; picking index 0 ("0个")
             // makes it count zero.
-            if (t2cb.SelectedIndex == -1)
+            if (countCb.SelectedIndex == -1)
             {
-                cbpanduan = 1;
+                count = 1;
             }
             else
             {
-                cbpanduan = t2cb.SelectedIndex;
+                count = countCb.SelectedIndex;
             }
 
 
-            tb2.Text = (cbpanduan * sum0).ToString();
+            tb2.Text = (count * watts).ToString();
 
             //计算选中后的数字
 
 
-            int sum12 = 0;
+            int total = 0;
 
             foreach (Control ctr in this.panel1.Controls)
             {
@@ -442,29 +442,29 @@ namespace PSUCalc
                     TextBox txt = (TextBox)ctr;
                     if (txt.Name.Substring(0, 3) == "tbb")
                     {
-                        sum12 += int.Parse(txt.Text);
+                        total += int.Parse(txt.Text);
                     }
                 }
 
             }
 
-            label2.Text = sum12 + "W";
+            label2.Text = total + "W";
 
 
         }
 
 
         //计算第四个添加按钮
-        private void cb_SelectionChangeCommitted2(object sender/*：备用触发对象*/, EventArgs e)
+        private void groupCb_SelectionChangeCommitted(object sender/*：备用触发对象*/, EventArgs e)
         {
 
-            int cbNumber = Convert.ToInt32(((ComboBox)sender).SelectedValue.ToString());
+            int diyId = Convert.ToInt32(((ComboBox)sender).SelectedValue.ToString());
 
 
             ComboBox c = sender as ComboBox;
-            string aa1 = c.Name;
-            string aa2 = aa1.Remove(0, 2);//当前combox的第三位
-            int cc1 = int.Parse(aa2) + 1;//当前combox的第一位
+            string name = c.Name;
+            string index = name.Remove(0, 2);//当前combox的第三位
+            int next = int.Parse(index) + 1;//当前combox的第一位
 
 
 
@@ -472,24 +472,24 @@ namespace PSUCalc
             //定义comboxz
 
 
-            ComboBox tb11 = (ComboBox)this.Controls.Find(aa1.Substring(0, 2) + cc1.ToString(), true)[0];
+            ComboBox nextCb = (ComboBox)this.Controls.Find(name.Substring(0, 2) + next.ToString(), true)[0];
 
 
 
 
             //二层
 
-            DataSet ds1 = getds(cbNumber);
+            DataSet ds1 = getds(diyId);
 
             DataTable dt = ds1.Tables[0];
             DataRow dr = dt.NewRow();
             dr["diyName"] = "请选择";
             dr["diyID"] = -1;
             dt.Rows.InsertAt(dr, 0);
-            tb11.DataSource = dt;
+            nextCb.DataSource = dt;
 
-            tb11.DisplayMember = "diyName";
-            tb11.ValueMember = "diyID";
+            nextCb.DisplayMember = "diyName";
+            nextCb.ValueMember = "diyID";
 
         }
 
@@ -522,11 +522,11 @@ namespace PSUCalc
         {
             panel3.Controls.Clear();
              // The total is sent as bare number text, without the "W" suffix that label2 carries.
-             string labss = label2.Text.Replace("W", "");
+             string watts = label2.Text.Replace("W", "");
 
             功率计算器.com.talvera.www.WebService webs= new 功率计算器.com.talvera.www.WebService();
 
-            DataSet ds =webs.prodtj(labss);
+            DataSet ds =webs.prodtj(watts);
             // Two pictures per line: i = 0 and 1 land at x 5 and 95, and i = 2 and 3 move back to
             // 15 and 105 on the line at y 121.
             int x = -85;
@@ -580,18 +580,18 @@ namespace PSUCalc
             DataSet ids = web.getaddress();
             string iaddress=ids.Tables[0].Rows [0][0].ToString();
             // The text before "省" is used as the region only when the marker sits past index 1;
-            // otherwise sa stays empty.
+            // otherwise province stays empty.
             int l = iaddress.IndexOf("省");
-            string sa = "";
+            string province = "";
             if (l > 1)
             {
-                sa=iaddress.Substring(0,l).Trim();
+                province=iaddress.Substring(0,l).Trim();
             }
 
            
             int y = -20;
            
-            DataSet corp = web.getprvice(sa);
+            DataSet corp = web.getprvice(province);
            
             for (int x = 0; x < corp.Tables[0].Rows.Count;x++)
             {
@@ -609,8 +609,8 @@ namespace PSUCalc
                     panel4.Controls.Add(lk);
                
                     ToolTip tp = new ToolTip();
-                    string ew = corp.Tables[0].Rows[x]["address"].ToString() + "\r\n" + corp.Tables[0].Rows[x]["tel"].ToString();
-                    tp.SetToolTip(lk, ew);
+                    string tip = corp.Tables[0].Rows[x]["address"].ToString() + "\r\n" + corp.Tables[0].Rows[x]["tel"].ToString();
+                    tp.SetToolTip(lk, tip);
 
                   
 
