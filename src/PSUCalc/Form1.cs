@@ -55,7 +55,7 @@ namespace PSUCalc
                 // k == rowStart marks a row's first box and k + 1 == rowEnd its last. With grades 3
                 // then 2, row 0 gets cb0..cb2 and row 1 gets cb3 and cb4.
                 int grade = Convert.ToInt32(ds.Tables[0].Rows[i][4].ToString());//当前目录的等级；
-                int boxEnd = Convert.ToInt32(ds.Tables[0].Rows[i][4].ToString()) + num;//当前目录等级+下一目录开始数；
+                int boxEnd = grade + num;//当前目录等级+下一目录开始数；
                 rowEnd += grade;
                 if (i != 0)
                 {
@@ -375,11 +375,11 @@ namespace PSUCalc
             int next = int.Parse(index) + 1;
 
             //定义comboxz
-            TextBox tb1 = (TextBox)this.Controls.Find("tb" + next.ToString(), true)[0];
+            TextBox tb1 = (TextBox)this.Controls.Find("tb" + next, true)[0];
 
-            TextBox tb2 = (TextBox)this.Controls.Find("tbb" + next.ToString(), true)[0];
+            TextBox tb2 = (TextBox)this.Controls.Find("tbb" + next, true)[0];
 
-            ComboBox countCb = (ComboBox)this.Controls.Find("cb" + next.ToString(), true)[0];
+            ComboBox countCb = (ComboBox)this.Controls.Find("cb" + next, true)[0];
 
 
             string strSql1 = "select * from diy where diyID=?";//绑定三级目录下信息
@@ -472,7 +472,7 @@ namespace PSUCalc
             //定义comboxz
 
 
-            ComboBox nextCb = (ComboBox)this.Controls.Find(name.Substring(0, 2) + next.ToString(), true)[0];
+            ComboBox nextCb = (ComboBox)this.Controls.Find(name.Substring(0, 2) + next, true)[0];
 
 
 
